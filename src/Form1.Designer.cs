@@ -66,6 +66,7 @@ namespace FileInfos
             this.label5 = new System.Windows.Forms.Label();
             this.CLB = new System.Windows.Forms.CheckedListBox();
             this.label9 = new System.Windows.Forms.Label();
+            this.button1 = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.tabControl1.SuspendLayout();
             this.tabPage1.SuspendLayout();
@@ -346,6 +347,7 @@ namespace FileInfos
             // 
             // tabPage3
             // 
+            this.tabPage3.Controls.Add(this.button1);
             this.tabPage3.Controls.Add(this.TEST);
             this.tabPage3.Controls.Add(this.TXTBOX_EMAIL_AV);
             this.tabPage3.Controls.Add(this.BT_ADD_AV);
@@ -370,6 +372,16 @@ namespace FileInfos
             this.TEST.Name = "TEST";
             this.TEST.Size = new System.Drawing.Size(10, 10);
             this.TEST.TabIndex = 17;
+            // 
+            // button1
+            // 
+            this.button1.Location = new System.Drawing.Point(370, 169);
+            this.button1.Name = "button1";
+            this.button1.Size = new System.Drawing.Size(95, 28);
+            this.button1.TabIndex = 18;
+            this.button1.Text = "Afficher AV";
+            this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
             // TXTBOX_EMAIL_AV
             // 
@@ -517,6 +529,7 @@ namespace FileInfos
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.TextBox TEST;
         private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Button button1;
 
     }
 }

@@ -536,9 +536,10 @@ namespace FileInfos
             // Runs after the settings loop because that loop reads CheckedItems, which is empty
             // once the items are gone.
             RemoveCheckedItems(this.CLB);
-            // Modified mode writes only changed settings. RefreshSection makes the next
-            // AppSettings read reload from disk instead of the cached copy.
-            configuration.Save(ConfigurationSaveMode.Modified);
+            // Full mode writes the whole section: Mono's Modified mode leaves the file as it was
+            // once the last setting is removed. RefreshSection makes the next AppSettings read
+            // reload from disk instead of the cached copy.
+            configuration.Save(ConfigurationSaveMode.Full);
             ConfigurationManager.RefreshSection("appSettings");
         }
 
