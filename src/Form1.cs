@@ -282,14 +282,15 @@ namespace FileInfos
 
             foreach (string line in TXT_FILES.Lines)
             {
-                // Checked inside the loop, so the form closes on the first line when there are
-                // more than ten lines. TXT_FILES is cleared after each analysed file, so later
-                // iterations see zero lines. The foreach still runs over the array it took at the
-                // start.
+                // Checked inside the loop: with more than ten lines the warning shows once, the
+                // form closes and the loop stops on the first line. TXT_FILES is cleared after
+                // each analysed file, so later iterations see zero lines. The foreach still runs
+                // over the array it took at the start.
                 if (TXT_FILES.Lines.Length > 10)
                 {
                     MessageBox.Show("Attention vous avez entré plus de dix fichiers à analyser !");
                     this.Close();
+                    break;
                 }
                 else if (File.Exists(line))
                 {
@@ -298,19 +299,19 @@ namespace FileInfos
 
                     string[] result = getFileReport(line);
                     int DETECTION_COUNT = 0;
+                    File.WriteAllText(Environment.GetEnvironmentVariable("TEMP") + @"\a.txt", "");
                     foreach (string r in result)
                     {
 
 
-                        // A fragment is counted only if it passes this name filter. Every other
-                        // test here is negated, but "Rising" is required to be present.
+                        // A fragment is counted only if it names none of these engines.
                         if (!r.Contains("Avast") &&
                             !r.Contains("Panda") &&
                             !r.Contains("AVG") &&
                             !r.Contains("Fortinet") &&
                             !r.Contains("Ikarus") &&
                             !r.Contains("PCTools") &&
-                            r.Contains("Rising") &&
+                            !r.Contains("Rising") &&
                             !r.Contains("AhnLab-V3") &&
                             !r.Contains("GData") &&
                             !r.Contains("Prevx") &&
@@ -361,17 +362,17 @@ namespace FileInfos
                     TXTBOX.AppendText("Détection : " + DETECTION_COUNT + "/36" + Environment.NewLine);
 
 
-                    // Reads whatever the last write left behind. If no fragment was counted for
-                    // this file, the content comes from an earlier file or run. If the file never
-                    // existed, ReadAllText throws.
+                    // Reads the last counted fragment of this file, or an empty text when none was
+                    // counted: the file is emptied before the count.
                     string detectResults = File.ReadAllText(Environment.GetEnvironmentVariable("TEMP") + @"\a.txt");
 
 
 
-                    // File.Copy without the overwrite flag, and File.Move, both throw if the
-                    // target already exists. A second analysis of the same file name therefore
-                    // fails here. The mailed attachment is this ".vir" copy.
-                    System.IO.File.Copy(line, @"C:\" + Path.GetFileName(line));
+                    // The copy overwrites, and File.Move throws if the target already exists, so
+                    // the ".vir" copy of an earlier analysis is deleted first. The mailed
+                    // attachment is this ".vir" copy.
+                    System.IO.File.Copy(line, @"C:\" + Path.GetFileName(line), true);
+                    File.Delete(@"C:\" + Path.GetFileName(line) + ".vir");
                     File.Move(@"C:\" + Path.GetFileName(line), @"C:\" + Path.GetFileName(line) + ".vir");
 
                     // Mail goes out only when "Oui" is selected, the last counted fragment lacks
