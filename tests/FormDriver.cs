@@ -76,17 +76,17 @@ namespace FileInfos.Tests
     // Puts the program's config file back as it was before each test.
     public abstract class ConfigRestoring : IDisposable
     {
-        readonly string file = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+        protected readonly string ConfigFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
         readonly string text;
 
         protected ConfigRestoring()
         {
-            text = File.ReadAllText(file);
+            text = File.ReadAllText(ConfigFile);
         }
 
         public void Dispose()
         {
-            File.WriteAllText(file, text);
+            File.WriteAllText(ConfigFile, text);
             FormDriver.Restart();
         }
     }

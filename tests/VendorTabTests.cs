@@ -1,4 +1,3 @@
-using System;
 using System.Configuration;
 using System.IO;
 using System.Linq;
@@ -35,7 +34,7 @@ namespace FileInfos.Tests
                 Assert.Contains("VBA32 -> samples@vba32.example", Get<CheckedListBox>(form, "CLB").Items.Cast<string>());
                 Assert.Equal("", Get<TextBox>(form, "TXTBOX_NOM_AV").Text);
             }
-            Assert.Contains("key=\"VBA32\" value=\"samples@vba32.example\"", File.ReadAllText(AppDomainConfig()));
+            Assert.Contains("key=\"VBA32\" value=\"samples@vba32.example\"", File.ReadAllText(ConfigFile));
             Restart();
             using (Form1 restarted = Open())
                 Assert.Contains("VBA32 -> samples@vba32.example", Get<CheckedListBox>(restarted, "CLB").Items.Cast<string>());
@@ -53,14 +52,14 @@ namespace FileInfos.Tests
                 Click(form, "BT_SUP_AV");
 
                 Assert.Equal(new[] { "VBA32 -> samples@vba32.example" }, list.Items.Cast<string>());
-                string config = File.ReadAllText(AppDomainConfig());
+                string config = File.ReadAllText(ConfigFile);
                 Assert.DoesNotContain("Jiangmin", config);
                 Assert.Contains("key=\"VBA32\"", config);
 
                 list.SetItemChecked(0, true);
                 Click(form, "BT_SUP_AV");
                 Assert.Empty(list.Items);
-                Assert.DoesNotContain("VBA32", File.ReadAllText(AppDomainConfig()));
+                Assert.DoesNotContain("VBA32", File.ReadAllText(ConfigFile));
             }
         }
 
@@ -78,11 +77,6 @@ namespace FileInfos.Tests
                 Assert.Equal(new[] { ": Jiangmin -- virus@jiangmin.example", ": VBA32 -- samples@vba32.example" },
                     Boxes(() => Click(form, "button1")));
             }
-        }
-
-        static string AppDomainConfig()
-        {
-            return AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
         }
     }
 }
