@@ -29,9 +29,10 @@ namespace FileInfos
         /// </summary>
         public bool SendMailToAv(string adr_mail, string sujet, string message, string PJ)
         {
+            MailMessage oMsg = new MailMessage();
+            SmtpClient oSmtp = new SmtpClient("smtp.gmail.com", 587);
             try
             {
-                MailMessage oMsg = new MailMessage();
                 oMsg.From = new MailAddress("uploader@mail.example");
 
                 if (string.IsNullOrEmpty(sujet))
@@ -48,7 +49,6 @@ namespace FileInfos
                 // as a false return.
                 oMsg.Attachments.Add(new System.Net.Mail.Attachment(PJ));
 
-                SmtpClient oSmtp = new SmtpClient("smtp.gmail.com", 587);
                 oSmtp.EnableSsl = true;
                 oSmtp.Credentials = new System.Net.NetworkCredential("uploader@mail.example", "YOUR_SMTP_PASSWORD");
                 oSmtp.Send(oMsg);
@@ -58,6 +58,12 @@ namespace FileInfos
             catch (Exception ex)
             {
                 return false;
+            }
+            finally
+            {
+                // Closes the attached file, so that the next analysis can replace the copy.
+                oSmtp.Dispose();
+                oMsg.Dispose();
             }
         }
 
@@ -300,7 +306,7 @@ namespace FileInfos
                     string[] result = getFileReport(line);
                     int DETECTION_COUNT = 0;
                     File.WriteAllText(Environment.GetEnvironmentVariable("TEMP") + @"\a.txt", "");
-                    foreach (string r in result)
+                    foreach (string r in result ?? new string[0])
                     {
 
 
@@ -350,10 +356,9 @@ namespace FileInfos
                                 TXTBOX.AppendText(r + Environment.NewLine);
                                 DETECTION_COUNT++;
 
-                                // Overwrites the file on every counted fragment, so afterwards it
-                                // holds only the last one. The later Heuristic and vendor-name
-                                // checks look at that single fragment.
-                                File.WriteAllText(Environment.GetEnvironmentVariable("TEMP") + @"\a.txt", r);
+                                // Appends every counted fragment of this file, so that the later
+                                // Heuristic and vendor-name checks look at all of them.
+                                File.AppendAllText(Environment.GetEnvironmentVariable("TEMP") + @"\a.txt", r);
                             }
                         }
                     }
@@ -362,33 +367,34 @@ namespace FileInfos
                     TXTBOX.AppendText("Détection : " + DETECTION_COUNT + "/36" + Environment.NewLine);
 
 
-                    // Reads the last counted fragment of this file, or an empty text when none was
+                    // Reads the counted fragments of this file, or an empty text when none was
                     // counted: the file is emptied before the count.
                     string detectResults = File.ReadAllText(Environment.GetEnvironmentVariable("TEMP") + @"\a.txt");
 
 
 
-                    // The copy overwrites, and File.Move throws if the target already exists, so
-                    // the ".vir" copy of an earlier analysis is deleted first. The mailed
-                    // attachment is this ".vir" copy.
-                    System.IO.File.Copy(line, @"C:\" + Path.GetFileName(line), true);
-                    File.Delete(@"C:\" + Path.GetFileName(line) + ".vir");
-                    File.Move(@"C:\" + Path.GetFileName(line), @"C:\" + Path.GetFileName(line) + ".vir");
+                    // The copy goes to the temp folder, which needs no administrator rights. It
+                    // overwrites, and File.Move throws if the target already exists, so the ".vir"
+                    // copy of an earlier analysis is deleted first. The mailed attachment is this
+                    // ".vir" copy.
+                    System.IO.File.Copy(line, Environment.GetEnvironmentVariable("TEMP") + @"\" + Path.GetFileName(line), true);
+                    File.Delete(Environment.GetEnvironmentVariable("TEMP") + @"\" + Path.GetFileName(line) + ".vir");
+                    File.Move(Environment.GetEnvironmentVariable("TEMP") + @"\" + Path.GetFileName(line), Environment.GetEnvironmentVariable("TEMP") + @"\" + Path.GetFileName(line) + ".vir");
 
-                    // Mail goes out only when "Oui" is selected, the last counted fragment lacks
+                    // Mail goes out only when "Oui" is selected, no counted fragment holds
                     // "Heuristic", and at least three fragments were counted.
                     if (RB_OUI.Checked == true && !detectResults.Contains("Heuristic") && DETECTION_COUNT > 2)
                     {
                         // Enumerating AppSettings yields the keys (vendor names). The value looked
                         // up with a key is that vendor's mail address. Vendors whose name appears
-                        // in the last fragment are skipped.
+                        // in a counted fragment are skipped.
                         foreach (string setting in ConfigurationManager.AppSettings)
                         {
                             if (!detectResults.Contains(setting))
                             {
                                 TXTBOX.AppendText(Environment.NewLine + "Envoi à : " + setting + " patientez ..." + Environment.NewLine);
 
-                                if (SendMailToAv(ConfigurationManager.AppSettings[setting], "", "", @"C:\" + Path.GetFileName(line) + ".vir") == true)
+                                if (SendMailToAv(ConfigurationManager.AppSettings[setting], "", "", Environment.GetEnvironmentVariable("TEMP") + @"\" + Path.GetFileName(line) + ".vir") == true)
                                 {
                                     TXTBOX.AppendText("Envoi réussi, merci de la participation");
                                 }
@@ -406,19 +412,19 @@ namespace FileInfos
                     FileInfo fileInf = new FileInfo(line);
                     TXTBOX.AppendText("Poids : " + fileInf.Length.ToString() + " octets " + Environment.NewLine);
 
-                    // Compares the whole flag set for equality. A file with both Archive and
-                    // Hidden set matches none of the branches and is shown as Normal.
-                    if (File.GetAttributes(line) == FileAttributes.Archive)
+                    // Tests each flag alone and shows the first that is set: a file with both
+                    // Archive and Hidden set is shown as Archive.
+                    if ((File.GetAttributes(line) & FileAttributes.Archive) == FileAttributes.Archive)
                     {
                         TXTBOX.AppendText("Attribut : Archive" + Environment.NewLine);
                     }
                     else
-                        if (File.GetAttributes(line) == FileAttributes.Hidden)
+                        if ((File.GetAttributes(line) & FileAttributes.Hidden) == FileAttributes.Hidden)
                         {
                             TXTBOX.AppendText("Attribut : Caché" + Environment.NewLine);
                         }
                         else
-                            if (File.GetAttributes(line) == FileAttributes.System)
+                            if ((File.GetAttributes(line) & FileAttributes.System) == FileAttributes.System)
                             {
                                 TXTBOX.AppendText("Attribut : System" + Environment.NewLine);
                             }
@@ -441,14 +447,14 @@ namespace FileInfos
                     string queryPageContent = GetPageContent("http://www.threatexpert.com/reports.aspx?find=" + Path.GetFileName(line) + "&x=0&y=0");
                     string queryPageContentMD5 = GetPageContent("http://www.threatexpert.com/report.aspx?md5=" + md5);
 
-                    if (queryPageContent.IndexOf("There were no ThreatExpert reports") != -1)
+                    if (queryPageContent == null || queryPageContent.IndexOf("There were no ThreatExpert reports") != -1)
                     {
                         TXTBOX.AppendText("Fichier inconnu chez ThreatExpert" + Environment.NewLine);
                     }
                     else
                         TXTBOX.AppendText("http://www.threatexpert.com/reports.aspx?find=" + Path.GetFileName(line) + "&x=0&y=0");
 
-                    if (queryPageContentMD5.IndexOf("Submission Summary:") == -1)
+                    if (queryPageContentMD5 == null || queryPageContentMD5.IndexOf("Submission Summary:") == -1)
                     {
                         TXTBOX.AppendText(Environment.NewLine + "Hash MD5 inconnu chez ThreatExpert");
                     }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
 using Xunit;
 using static FileInfos.Tests.FormDriver;
@@ -41,12 +42,12 @@ namespace FileInfos.Tests
         }
 
         [Fact]
-        public void Envoyer_aux_Antivirus_mails_the_vir_copy_to_vendors_not_named_in_the_last_verdict()
+        public void Envoyer_aux_Antivirus_mails_the_vir_copy_to_vendors_not_named_in_a_counted_verdict()
         {
             using (Form1 form = Open())
             {
                 AddVendor(form, "Jiangmin", "virus@jiangmin.example");
-                AddVendor(form, "nProtect", "samples@nprotect.example");
+                AddVendor(form, "Zillya", "samples@zillya.example");
             }
             Restart();
             string[] before = Mails();
@@ -56,13 +57,31 @@ namespace FileInfos.Tests
                 Get<TextBox>(form, "TXT_FILES").Text = Trojan + Environment.NewLine + Heuristic;
                 Click(form, "BT_ANALYSER");
                 string result = Get<TextBox>(form, "TXTBOX").Text;
-                AssertInOrder(result, "Détection : 3/36", "Envoi à : Jiangmin patientez ...", "Envoi réussi, merci de la participation", "[¤¤¤ " + Heuristic);
+                AssertInOrder(result, "Détection : 3/36", "Envoi à : Zillya patientez ...", "Envoi réussi, merci de la participation", "[¤¤¤ " + Heuristic);
                 Assert.Single(result.Split(new[] { "Envoi à" }, StringSplitOptions.None).Skip(1));
             }
             string mail = File.ReadAllText(Mails().Except(before).Single());
-            Assert.Contains("To: virus@jiangmin.example", mail);
+            Assert.Contains("To: samples@zillya.example", mail);
             Assert.Contains("trojan.exe.vir", mail);
             Assert.Contains(Convert.ToBase64String(File.ReadAllBytes(Trojan)), mail);
+        }
+
+        [Fact]
+        public void Analyser_without_the_network_shows_the_error_and_the_file_infos()
+        {
+            IWebProxy proxy = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:9");
+            try
+            {
+                using (Form1 form = Open())
+                {
+                    Get<TextBox>(form, "TXT_FILES").Text = Trojan;
+                    Assert.Single(Boxes(() => Click(form, "BT_ANALYSER")));
+                    AssertInOrder(Get<TextBox>(form, "TXTBOX").Text, "Détection : 0/36", "MD5 : " + Form1.MD5(Trojan),
+                        "Fichier inconnu chez ThreatExpert", "Hash MD5 inconnu chez ThreatExpert");
+                }
+            }
+            finally { WebRequest.DefaultWebProxy = proxy; }
         }
 
         [Fact]
