@@ -377,9 +377,10 @@ namespace FileInfos
                     // overwrites, and File.Move throws if the target already exists, so the ".vir"
                     // copy of an earlier analysis is deleted first. The mailed attachment is this
                     // ".vir" copy.
-                    System.IO.File.Copy(line, Environment.GetEnvironmentVariable("TEMP") + @"\" + Path.GetFileName(line), true);
-                    File.Delete(Environment.GetEnvironmentVariable("TEMP") + @"\" + Path.GetFileName(line) + ".vir");
-                    File.Move(Environment.GetEnvironmentVariable("TEMP") + @"\" + Path.GetFileName(line), Environment.GetEnvironmentVariable("TEMP") + @"\" + Path.GetFileName(line) + ".vir");
+                    string copie = Environment.GetEnvironmentVariable("TEMP") + @"\" + Path.GetFileName(line);
+                    System.IO.File.Copy(line, copie, true);
+                    File.Delete(copie + ".vir");
+                    File.Move(copie, copie + ".vir");
 
                     // Mail goes out only when "Oui" is selected, no counted fragment holds
                     // "Heuristic", and at least three fragments were counted.
@@ -394,7 +395,7 @@ namespace FileInfos
                             {
                                 TXTBOX.AppendText(Environment.NewLine + "Envoi à : " + setting + " patientez ..." + Environment.NewLine);
 
-                                if (SendMailToAv(ConfigurationManager.AppSettings[setting], "", "", Environment.GetEnvironmentVariable("TEMP") + @"\" + Path.GetFileName(line) + ".vir") == true)
+                                if (SendMailToAv(ConfigurationManager.AppSettings[setting], "", "", copie + ".vir") == true)
                                 {
                                     TXTBOX.AppendText("Envoi réussi, merci de la participation");
                                 }
