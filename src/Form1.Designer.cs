@@ -23,8 +23,8 @@ namespace FileInfos
         #region Code généré par le Concepteur Windows Form
 
         /// <summary>
-        /// Method requise pour la prise en charge du concepteur - ne modifiez pas
-        /// le contenu de cette method avec l'éditeur de code.
+        /// Méthode requise pour la prise en charge du concepteur - ne modifiez pas
+        /// le contenu de cette méthode avec l'éditeur de code.
         /// </summary>
         private void InitializeComponent()
         {
