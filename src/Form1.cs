@@ -134,7 +134,7 @@ namespace FileInfos
 
                 SHA1CryptoServiceProvider sha1Obj = new SHA1CryptoServiceProvider();
                 byte[] hash;
-                string hashStr = string.Empty;
+                string hexByte = string.Empty;
 
                 // Shared read lets other readers keep the file open while it is hashed. The
                 // 8192-byte buffer only sets the read chunk size.
@@ -149,11 +149,11 @@ namespace FileInfos
                     // Each byte becomes base-16 text without padding, so a single digit gets a
                     // leading zero. For example, 0x0A gives "a", which becomes "0a". The 20 SHA-1
                     // bytes give 40 lower-case characters.
-                    hashStr = Convert.ToString(hash[i], 16);
-                    if (hashStr.Length == 1)
-                        hashStr = "0" + hashStr;
+                    hexByte = Convert.ToString(hash[i], 16);
+                    if (hexByte.Length == 1)
+                        hexByte = "0" + hexByte;
 
-                    hash_str += hashStr;
+                    hash_str += hexByte;
                 }
                 //get report as Json
                 System.Net.ServicePointManager.Expect100Continue = false;                     //Facultatif
